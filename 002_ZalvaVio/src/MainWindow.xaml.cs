@@ -240,7 +240,7 @@ namespace ZalvaVio
 					retStr = UOMd[nAction];
 					uom = retStr.Substring(0, 1);
 					break;
-				case "CLIHum":
+				case "CLIHUM":
 					v = Convert.ToDouble(action);
 					value = 100 * v / 255.0;
 					retStr = value.ToString("F0") + " %";

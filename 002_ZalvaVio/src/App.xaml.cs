@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ZalvaVio
+{
+	public partial class App : Application
+	{
+	}
+}
