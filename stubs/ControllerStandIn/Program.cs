@@ -151,10 +151,10 @@ namespace ControllerStandIn
 
 		static Task Answer(NetworkStream stream, int status, XElement content)
 		{
-			byte[] body = Encoding.UTF8.GetBytes(Envelope(content));
+			string body = Envelope(content);
 			string head = "HTTP/1.1 " + status + (status == 200 ? " OK" : " Internal Server Error") + "\r\n" +
-				"Content-Type: application/soap+xml; charset=utf-8\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n";
-			return Write(stream, head + Encoding.UTF8.GetString(body));
+				"Content-Type: application/soap+xml; charset=utf-8\r\nContent-Length: " + Encoding.UTF8.GetByteCount(body) + "\r\nConnection: close\r\n\r\n";
+			return Write(stream, head + body);
 		}
 
 		// Answers the Subscribe request, then sends its events on the same socket until Unsubscribe or until the program goes away:
