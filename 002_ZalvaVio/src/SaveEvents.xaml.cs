@@ -13,10 +13,5 @@ namespace ZalvaVio
 		{
 			DialogResult = true;
 		}
-
-		void Cancel_Click(object sender, RoutedEventArgs e)
-		{
-			DialogResult = false;
-		}
 	}
 }
