@@ -713,10 +713,11 @@ namespace ZalvaVio
 			XmlSerializer serializer = new XmlSerializer(typeof(ISYdevices));
 			try
 			{
-				FileStream file = new FileStream("ISYdevices.xml", FileMode.Open);
-				object newO = serializer.Deserialize(file);
-				ISYdevices ns = (ISYdevices)newO;
-				file.Close();
+				ISYdevices ns;
+				using(FileStream file = new FileStream("ISYdevices.xml", FileMode.Open))
+				{
+					ns = (ISYdevices)serializer.Deserialize(file);
+				}
 				int j = 1;
 				StringBuilder sb = new StringBuilder();
 				foreach(ISYdevice isyd in ns.ISYdevice)
@@ -807,6 +808,10 @@ namespace ZalvaVio
 			running = true;
 			DisplayBox.Text = "Start subscribing" + Environment.NewLine;
 			edsp.Show();
+			GARDETODeviceStatus.Clear();
+			eventDataArray.Clear();
+			haveuuid = false;
+			xmlsum = "";
 			GARDETODeviceStatus.CollectionChanged += GARDETODeviceStatus_CollectionChanged;
 			SubscribeAsynch();
 		}
@@ -874,7 +879,7 @@ namespace ZalvaVio
 			{
 				EventD dataItem = new EventD();
 				dataItem.SeqNum = kvp.Key;
-				dataItem.DControl = EventControls[kvp.Value.Control];
+				dataItem.DControl = EventControls.TryGetValue(kvp.Value.Control, out string controlName) ? controlName : kvp.Value.Control;
 				dataItem.DNode = ShowNodeNames(kvp.Value.Node);
 				dataItem.DAction = ConvertAction(kvp.Value.Node, kvp.Value.Control, kvp.Value.Action);
 				dataItem.DEventInfo = kvp.Value.EventInfo;
@@ -963,7 +968,7 @@ namespace ZalvaVio
 				using(StreamWriter writer = new StreamWriter(n))
 				{
 					await writer.WriteLineAsync("POST /services HTTP/1.1");
-					await writer.WriteLineAsync("ContentType: text/xml; charset=utf-8");
+					await writer.WriteLineAsync("Content-Type: text/xml; charset=utf-8");
 					await writer.WriteLineAsync("Authorization: " + auth);
 					await writer.WriteLineAsync("Content-Length: " + soapdata.Length.ToString());
 					await writer.WriteLineAsync("SOAPAction: urn:lannora-com:device:X_Insteon_Lighting_Service:1#Subscribe");
@@ -976,6 +981,10 @@ namespace ZalvaVio
 						while(running == true)
 						{
 							string line = await reader.ReadLineAsync();
+							if(line == null)
+							{
+								break;
+							}
 							if(!string.IsNullOrEmpty(line))
 							{
 								if(line.Contains("<?x"))
@@ -1028,15 +1037,18 @@ namespace ZalvaVio
 			}
 			catch(System.Exception se)
 			{
+				client.Close();
 				DisplayBox.AppendText("Failed to connect: " + se.Message + Environment.NewLine);
 			}
+			running = false;
+			GARDETODeviceStatus.CollectionChanged -= GARDETODeviceStatus_CollectionChanged;
 		}
 
 		string addxmllines(string xmlin)
 		{
 			if(!string.IsNullOrEmpty(xmlin))
 			{
-				xmlsum = xmlin;
+				xmlsum = xmlsum + xmlin;
 			}
 			else
 			{

@@ -192,13 +192,13 @@ namespace ControllerStandIn
 			}
 		}
 
-		// One event on one line: an XML declaration, the Event element, then the 19 characters that the program drops;
-		// then the line that closes the event's block.
+		// One event over several lines: an XML declaration with the Event element's first line, its other lines, then the
+		// 19 characters that the program drops; then the line that closes the event's block.
 		static string EventLine(int seqnum, string sid, string control, string action, string node)
 		{
 			XElement e = new XElement("Event", new XAttribute("seqnum", seqnum), new XAttribute("sid", sid),
 				new XElement("control", control), new XElement("action", action), new XElement("node", node), new XElement("eventInfo", ""));
-			return "<?xml version=\"1.0\"?>" + e.ToString(SaveOptions.DisableFormatting) + "<!--end of event-->\r\nend\r\n";
+			return "<?xml version=\"1.0\"?>" + e.ToString().Replace(Environment.NewLine, "\r\n") + "<!--end of event-->\r\nend\r\n";
 		}
 
 		static async Task Write(NetworkStream stream, string text)
