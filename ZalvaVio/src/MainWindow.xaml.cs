@@ -600,19 +600,18 @@ namespace ZalvaVio
 			List<EventD> ssdata;
 			if(savetype == true)
 			{
-				ssdata = (eventDataArray.OrderBy(o => Convert.ToInt32((o.SeqNum)))).ToList<EventD>();
+				ssdata = eventDataArray.OrderBy(o => Convert.ToInt32(o.SeqNum)).ToList();
 				foreach(EventD q in ssdata)
 				{
-					EventD qq = q;
-					sb.Append(qq.SeqNum);
+					sb.Append(q.SeqNum);
 					sb.Append(",");
-					sb.Append(qq.DControl);
+					sb.Append(q.DControl);
 					sb.Append(",");
-					sb.Append(qq.DNode);
+					sb.Append(q.DNode);
 					sb.Append(",");
-					sb.Append(qq.DAction);
+					sb.Append(q.DAction);
 					sb.Append(",");
-					sb.Append(qq.DEventInfo);
+					sb.Append(q.DEventInfo);
 					sb.Append(Environment.NewLine);
 				}
 			}
@@ -630,19 +629,18 @@ namespace ZalvaVio
 					dataItem.DEventInfo = item.Value.EventInfo;
 					sddata.Add(dataItem);
 				}
-				ssdata = (sddata.OrderBy(o => Convert.ToInt32((o.SeqNum)))).ToList<EventD>();
+				ssdata = sddata.OrderBy(o => Convert.ToInt32(o.SeqNum)).ToList();
 				foreach(EventD q in ssdata)
 				{
-					EventD qq = q;
-					sb.Append(qq.SeqNum);
+					sb.Append(q.SeqNum);
 					sb.Append(",");
-					sb.Append(qq.DControl);
+					sb.Append(q.DControl);
 					sb.Append(",");
-					sb.Append(qq.DNode);
+					sb.Append(q.DNode);
 					sb.Append(",");
-					sb.Append(qq.DAction);
+					sb.Append(q.DAction);
 					sb.Append(",");
-					sb.Append(qq.DEventInfo);
+					sb.Append(q.DEventInfo);
 					sb.Append(Environment.NewLine);
 				}
 			}
@@ -658,7 +656,6 @@ namespace ZalvaVio
 		}
 		int[] GetXMLInsteon()
 		{
-			TextInfo textInfo = new CultureInfo("en-US", false).TextInfo;
 			try
 			{
 				XDocument xdoc = XDocument.Load("1_fam.xml");
@@ -825,7 +822,7 @@ namespace ZalvaVio
 			Task<LANNORAServiceResponse> unsub = UnsubAsync();
 			try
 			{
-				await (unsub);
+				await unsub;
 				DisplayBox.Text = "Unsubscribed: " + unsub.Status + Environment.NewLine;
 				running = false;
 				SaveEventsQuery();
@@ -864,10 +861,9 @@ namespace ZalvaVio
 		}
 		void GARDETODeviceStatus_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
-			DeviceStatus updatedEvent = new DeviceStatus();
 			if(haveuuid == false)
 			{
-				GARDETODeviceStatus.TryGetValue("0", out updatedEvent);
+				GARDETODeviceStatus.TryGetValue("0", out DeviceStatus updatedEvent);
 				if(updatedEvent != null)
 				{
 					uuidsave = updatedEvent.SID;
@@ -886,7 +882,7 @@ namespace ZalvaVio
 				
 				eventDataArray.Add(dataItem);
 			}
-			List<EventD> sData = eventDataArray.OrderByDescending(o => Convert.ToInt32((o.SeqNum))).ToList();
+			List<EventD> sData = eventDataArray.OrderByDescending(o => Convert.ToInt32(o.SeqNum)).ToList();
 			edsp.EventsGrid.ItemsSource = sData;
 			edsp.EventsGrid.Items.Refresh();
 		}
@@ -896,9 +892,8 @@ namespace ZalvaVio
 			{
 				DisplayBox.Text = "Trying to get nodes data" + Environment.NewLine;
 				Task<GetNodesConfigResponse> getnodes = GetNodesAsync();
-				await (getnodes);
-				nodes nodeList = new nodes();
-				nodeList = getnodes.Result.nodes;
+				await getnodes;
+				nodes nodeList = getnodes.Result.nodes;
 				haveNodes = true;
 				DisplayNodeInfo(nodeList);
 				DisplayBox.AppendText("Getting nodes: " + getnodes.Status + Environment.NewLine);
@@ -911,18 +906,14 @@ namespace ZalvaVio
 
 		async Task<GetNodesConfigResponse> GetNodesAsync()
 		{
-			GetNodesConfigResponse nodeResp = new GetNodesConfigResponse();
-			nodeResp = await udisp.GetNodesConfigAsync(empty);
-			return nodeResp;
+			return await udisp.GetNodesConfigAsync(empty);
 		}
 
 		async Task<LANNORAServiceResponse> UnsubAsync()
 		{
 			UnsubscriptionParam ubp = new UnsubscriptionParam();
 			ubp.SID = uuidsave;
-			LANNORAServiceResponse eg = new LANNORAServiceResponse();
-			eg = await udisp.UnsubscribeAsync(ubp);
-			return eg;
+			return await udisp.UnsubscribeAsync(ubp);
 		}
 		async void SubscribeAsynch()
 		{
